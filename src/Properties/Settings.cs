@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.Configuration;
+
+namespace CaldaLor.Properties
+{
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.7.0.0")]
+	internal sealed class Settings : ApplicationSettingsBase
+	{
+		private static Settings defaultInstance = (Settings)(object)SettingsBase.Synchronized((SettingsBase)(object)new Settings());
+
+		public static Settings Default => defaultInstance;
+
+		public Settings()
+		{
+		}
+	}
+}
