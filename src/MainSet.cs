@@ -10,7 +10,7 @@ namespace CaldaLor
 
 	/// <summary>
 	/// First wizard page. It collects a display name, an email address, the protocol choice and,
-	/// for POP3 only, whether to keep server copies, then hands itself to SelectOutlook.
+	/// for POP3 only, whether to keep server copies, then hands itself to SelectProfile.
 	/// </summary>
 	public class MainSet : Form
 	{
@@ -154,16 +154,14 @@ namespace CaldaLor
 
 		private void cmd_mainform_next_Click(object sender, EventArgs e)
 		{
-			// Any name containing the word shown in the hint is rejected as if it were the
-			// unchanged hint.
-			if (string.IsNullOrEmpty(txt_user_name.Text.Trim()) || txt_user_name.Text.Contains("메일"))
+			if (string.IsNullOrEmpty(txt_user_name.Text.Trim()) || txt_user_name.Text.Contains("메일 사용자"))
 			{
 				MessageBox.Show("사용자 이름을 입력해주세요!");
 				txt_user_name.Focus();
 				return;
 			}
 
-			if (string.IsNullOrEmpty(txt_user_email.Text.Trim()) || txt_user_email.Text.Contains("사용자"))
+			if (string.IsNullOrEmpty(txt_user_email.Text.Trim()) || txt_user_email.Text.Contains("사용할"))
 			{
 				MessageBox.Show("이메일 주소를 입력해주세요!");
 				txt_user_email.Focus();
@@ -192,13 +190,16 @@ namespace CaldaLor
 			// This form is hidden, not closed, so the next step can still read its properties
 			// through the reference it receives.
 			this.Visible = false;
-			SelectOutlook frm_select = new SelectOutlook(this);
-			frm_select.Show();
+			SelectProfile frm_profile = new SelectProfile(this);
+			frm_profile.Show();
 		}
 
 		private void cmd_mainform_cancel_Click(object sender, EventArgs e)
 		{
 			Close();
+			// Any answer other than Yes leaves the form open, and the program with it.
+			if (!IsDisposed)
+				return;
 			foreach (Process pro in Process.GetProcessesByName("CaldaLor"))
 			{
 				pro.Kill();

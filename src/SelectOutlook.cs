@@ -140,6 +140,9 @@ namespace CaldaLor
         private void cmd_selform_cancel_Click(object sender, EventArgs e)
         {
             this.Close();
+            // Any answer other than Yes leaves the form open, and the program with it.
+            if (!this.IsDisposed)
+                return;
 
             // Every process named "CaldaLor" is killed, this one included, after the form is
             // closed.

@@ -220,6 +220,7 @@ namespace CaldaLor
 			// Hiding the form, not closing it, avoids the closing confirmation and the helper
 			// process being stopped.
 			this.Visible = false;
+			new SelectOutlook(ms).Show();
 			return;
 		}
 
