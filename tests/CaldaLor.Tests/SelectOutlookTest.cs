@@ -16,11 +16,11 @@ namespace CaldaLor.Tests
 		public SelectOutlookTest()
 		{
 			// The stand-in for Outlook, installed in a folder of the test's own.
-			string stubs = AppDomain.CurrentDomain.BaseDirectory;
-			while (!Directory.Exists(Path.Combine(stubs, "stubs")))
-				stubs = Path.GetDirectoryName(stubs.TrimEnd('/'));
+			string root = AppDomain.CurrentDomain.BaseDirectory;
+			while (!Directory.Exists(Path.Combine(root, "stubs")))
+				root = Path.GetDirectoryName(root.TrimEnd('/'));
 			outlookDir = Directory.CreateDirectory(Path.Combine(workDir, "outlook")).FullName + "/";
-			File.Copy(Path.Combine(stubs, "stubs/outlook/OUTLOOK.EXE"), outlookDir + "OUTLOOK.EXE");
+			File.Copy(Path.Combine(root, "stubs/outlook/OUTLOOK.EXE"), outlookDir + "OUTLOOK.EXE");
 			Registry.SetValue(OutlookKey, "path", outlookDir);
 
 			foreach (string tmpl in new[] { "outlookset_mapi.tmpl", "outlookset_mapi_imap.tmpl" })
