@@ -81,7 +81,7 @@ namespace CaldaLor
 
 
 			// Every close, including the Windows close button, goes through the shared
-			// confirmation, and a confirmed close stops the helper process.
+			// confirmation, and a confirmed close ends the program.
 			this.FormClosing += new FormClosingEventHandler(form_close.From_Closing);
 			this.FormClosed += new FormClosedEventHandler(form_close.Form_Close);
 		}
@@ -217,8 +217,8 @@ namespace CaldaLor
 				}
 			}
 
-			// Hiding the form, not closing it, avoids the closing confirmation and the helper
-			// process being stopped.
+			// Hiding the form, not closing it, avoids the closing confirmation and the program
+			// being ended.
 			this.Visible = false;
 			new SelectOutlook(ms).Show();
 			return;

@@ -29,7 +29,7 @@ namespace CaldaLor.Lib
 			Process[] myProcesses;
 			// Every process with this name is killed, including instances not started by this
 			// tool.
-			myProcesses = Process.GetProcessesByName("ExchangeOutlookAutoSet");
+			myProcesses = Process.GetProcessesByName("CaldaLor");
 
 			foreach (Process myProcess in myProcesses)
 			{
