@@ -2,7 +2,6 @@ namespace CaldaLor
 {
 	using System;
 	using System.ComponentModel;
-	using System.Diagnostics;
 	using System.Drawing;
 	using System.Text.RegularExpressions;
 	using System.Windows.Forms;
@@ -196,14 +195,8 @@ namespace CaldaLor
 
 		private void cmd_mainform_cancel_Click(object sender, EventArgs e)
 		{
+			// Close asks first; a confirmed close ends the program through form_close.Form_Close.
 			Close();
-			// Any answer other than Yes leaves the form open, and the program with it.
-			if (!IsDisposed)
-				return;
-			foreach (Process pro in Process.GetProcessesByName("CaldaLor"))
-			{
-				pro.Kill();
-			}
 		}
 
 		protected override void Dispose(bool disposing)

@@ -139,17 +139,8 @@ namespace CaldaLor
 
         private void cmd_selform_cancel_Click(object sender, EventArgs e)
         {
+            // Close asks first; a confirmed close ends the program through form_close.Form_Close.
             this.Close();
-            // Any answer other than Yes leaves the form open, and the program with it.
-            if (!this.IsDisposed)
-                return;
-
-            // Every process named "CaldaLor" is killed, this one included, after the form is
-            // closed.
-            Process[] self = Process.GetProcessesByName("CaldaLor");
-
-            foreach (Process proc in self)
-                proc.Kill();
         }
 
         private void setting(string version)
