@@ -178,8 +178,8 @@ namespace CaldaLor
 				return;
 			}
 
-			regex = new Regex(@"^[0-9a-zA-Z]([-_.]?[0-9a-zA-Z])*@[0-9a-zA-Z]([-_.]?[0-9a-zA-Z])*.[a-zA-Z]{2,3}$");
-			if (!regex.IsMatch(txt_user_email.Text))
+			regex = new Regex(@"^[0-9a-zA-Z]([-_.]?[0-9a-zA-Z])*@[0-9a-zA-Z]([-_.]?[0-9a-zA-Z])*\.[a-zA-Z]{2,}$");
+			if (!regex.IsMatch(txt_user_email.Text.Trim()))
 			{
 				MessageBox.Show("이메일 주소는 영문, -, _, ., @만 입력 가능합니다.\n확인 후 입력해주세요!");
 				txt_user_email.Focus();

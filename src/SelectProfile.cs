@@ -43,10 +43,11 @@ namespace CaldaLor
 
 
 			string kName = @"SOFTWARE\Microsoft\Windows NT\CurrentVersion\Windows Messaging Subsystem\Profiles";
-			// The profiles key is opened for writing but only read here. A missing key counts the
-			// same as having no profiles.
+			// The profiles key is opened for writing but only read here, and closed once read. A
+			// missing key counts the same as having no profiles.
 			RegistryKey hKey = Registry.CurrentUser.OpenSubKey(kName, true);
 			string[] resultStr = hKey != null ? hKey.GetSubKeyNames () : new string[0];
+			if(hKey != null) hKey.Close();
 
 			this.profile_list.Items.Clear();
 
@@ -188,9 +189,9 @@ namespace CaldaLor
 			}
 			else
 			{
-				// This compares the untrimmed text, but GetSet_Userprf trims it. A name made only
-				// of spaces passes this check and reads back as empty.
-				if(txt_user_profile.Text == "")
+				// This checks the trimmed name that GetSet_Userprf reads back, so a name made only
+				// of spaces is refused too.
+				if(GetSet_Userprf == "")
 				{
 					MessageBox.Show("생성할 신규 프로필명을 입력해 주세요.");
 					txt_user_profile.Focus();
@@ -201,12 +202,13 @@ namespace CaldaLor
 					string kName = @"SOFTWARE\Microsoft\Windows NT\CurrentVersion\Windows Messaging Subsystem\Profiles";
 					RegistryKey hKey = Registry.CurrentUser.OpenSubKey(kName, true);
 					string[] resultStr = hKey != null ? hKey.GetSubKeyNames () : new string[0];
+					if(hKey != null) hKey.Close();
 
-					// The duplicate check is an exact, case-sensitive match against the profile
-					// key names, using the untrimmed text.
+					// The duplicate check matches the trimmed name against the profile key names
+					// regardless of case, as registry key names are.
 					foreach (string subKeyName in resultStr)
 					{
-						if(subKeyName == txt_user_profile.Text)
+						if(string.Equals(subKeyName, GetSet_Userprf, StringComparison.OrdinalIgnoreCase))
 						{
 							MessageBox.Show("이미 생성되어 있는 프로필입니다. \n\n다른 이름으로 프로필을 생성해 주시기 바랍니다.");
 							txt_user_profile.Focus();

@@ -58,11 +58,11 @@ namespace CaldaLor.Lib
 				}
 				tmplfile.Close();
 			}
-			catch(Exception e)
+			catch(Exception)
 			{
-				// On failure the error message is returned in place of the template text, so
-				// callers cannot tell the two apart by type.
-				strResult = e.Message.Trim();
+				// On failure the error is passed on, not returned as template text, so the caller
+				// shows it and writes no profile.
+				throw;
 			}
 			return strResult;
 		}
