@@ -25,7 +25,7 @@ namespace CaldaLor
         /// The template and the generated .prf file are both resolved against the working directory
         /// at the time the form is created, not the executable's folder.
         /// </summary>
-        public string zalviren_path = System.Environment.CurrentDirectory; 
+        public string current_path = System.Environment.CurrentDirectory; 
 
         public SelectOutlook(MainSet ms)
         {
@@ -159,11 +159,11 @@ namespace CaldaLor
 
             if (ms.setting_imap.Checked)
             {
-                tmpl_file_path = this.zalviren_path + "\\outlookset_mapi_imap.tmpl";
+                tmpl_file_path = this.current_path + "\\outlookset_mapi_imap.tmpl";
             }
             else
             {
-                tmpl_file_path = this.zalviren_path + "\\outlookset_mapi.tmpl";
+                tmpl_file_path = this.current_path + "\\outlookset_mapi.tmpl";
             }
 
             string display_name = user_nm + "(" + user_email + ")";
@@ -259,12 +259,12 @@ namespace CaldaLor
                 // The profile is written beside the working directory as "ol" plus the version
                 // plus ".prf", for example "ol2013.prf". The same path is rebuilt on the next line
                 // and passed to prf_set, so both must stay in step.
-                if (!tmpl_read_write.tmpl_write(this.zalviren_path + "\\ol" + version + ".prf", prf_cont))
+                if (!tmpl_read_write.tmpl_write(this.current_path + "\\ol" + version + ".prf", prf_cont))
                 {
                     MessageBox.Show("Outlook Profile 생성에 실패 하였습니다. (ol" + version + ".prf)");
                     return;
                 }
-                string prf_file_path = this.zalviren_path + "\\ol" + version + ".prf";
+                string prf_file_path = this.current_path + "\\ol" + version + ".prf";
                 // prf_path is still empty here; nothing in this method assigns it.
                 if (!prf_cert_set.prf_set(ol_exe_path, prf_file_path, prf_path))
                 {
