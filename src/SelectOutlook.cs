@@ -168,8 +168,8 @@ namespace CaldaLor
 
             string display_name = user_nm + "(" + user_email + ")";
 
-            string imap_server = "mail." + user_email_split[1];
-            string pop3_server = "mail." + user_email_split[1];
+            string imap_pop3_server = "mail." + user_email_split[1];
+            string smtp_server = "mail." + user_email_split[1];
 
             Process[] process = null;
             // Every case sets the same App Paths key and looks for the same OUTLOOK process, so
@@ -251,8 +251,8 @@ namespace CaldaLor
                             display_name,
                             user_nm,
                             user_email,
-                            imap_server,
-                            pop3_server,
+                            imap_pop3_server,
+                            smtp_server,
                             ms.GetLeaveMail
                           );
 
